@@ -140,6 +140,8 @@ namespace WidescreenFixer.Tests
                     Assert.Equal("Yes", fixEnabled.Text);
                     Assert.StartsWith("1.1 3.5555", File.ReadAllText(memory));
                     Assert.Equal("3.5556", form.Get<Label>("_labelValueValue").Text);
+                    form.Get<ComboBox>("_comboBoxAspectRatioSelection").SelectedIndex = 18;
+                    Assert.StartsWith("1.1 2.39", File.ReadAllText(memory));
 
                     PressHotkey();
                     Assert.Equal("No", fixEnabled.Text);
