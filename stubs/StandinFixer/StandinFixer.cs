@@ -78,7 +78,12 @@ namespace StandinFixer
 
         static string[] ReadMemory ()
         {
-            string memory = Memory();
+            return ReadMemory(Memory());
+        }
+
+        // The game's version and ratio, or null when it has not written them.
+        static string[] ReadMemory (string memory)
+        {
             if (memory == null || !File.Exists(memory))
                 return null;
             string[] fields = File.ReadAllText(memory).Split(' ');
@@ -87,9 +92,10 @@ namespace StandinFixer
 
         void WriteAspectRatio (float aspectRatio)
         {
-            string[] memory = ReadMemory();
-            if (memory != null)
-                File.WriteAllText(Memory(), memory[0] + " " + aspectRatio.ToString(CultureInfo.InvariantCulture) + "\n");
+            string memory = Memory();
+            string[] fields = ReadMemory(memory);
+            if (fields != null)
+                File.WriteAllText(memory, fields[0] + " " + aspectRatio.ToString(CultureInfo.InvariantCulture) + "\n");
         }
     }
 
