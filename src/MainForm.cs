@@ -228,7 +228,9 @@ namespace WidescreenFixer
             Settings.Default.CheckForUpdateOnLaunch = _checkBoxUpdate.Checked;
             Settings.Default.RememberWindowPosition = _checkBoxWindowState.Checked;
             Settings.Default.ShowOnlyNewVersions = _checkBoxNewVersionOnly.Checked;
-            Settings.Default.UpdateRate = _fusionTrackBarUpdateRate.Value;
+            // A locked slider shows the fixed 100 ms, not the user's rate, so it is not saved.
+            if (_fusionTrackBarUpdateRate.Enabled)
+                Settings.Default.UpdateRate = _fusionTrackBarUpdateRate.Value;
 
             Settings.Default.KeyControl = _checkBoxKeyControl.Checked;
             Settings.Default.KeyShift = _checkBoxKeyShift.Checked;
@@ -460,7 +462,8 @@ namespace WidescreenFixer
                 Bitmap bitmap = fixer.Icon;
                 // The icon is drawn at 15x15 and the text starts 16 px to the right, just past it.
                 e.Graphics.DrawImage(bitmap, e.Bounds.X, e.Bounds.Y, 15, 15);
-                e.Graphics.DrawString(fixer.FixName, e.Font, new SolidBrush(e.ForeColor), new Point(e.Bounds.X + 16, e.Bounds.Y + 1));
+                using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                    e.Graphics.DrawString(fixer.FixName, e.Font, brush, new Point(e.Bounds.X + 16, e.Bounds.Y + 1));
             }
         }
 
@@ -470,7 +473,8 @@ namespace WidescreenFixer
             e.DrawFocusRectangle();
             // These lists always have items, but e.Index is used without a -1 check here.
             string aspect = (string)_comboBoxAspectRatioSelection.Items[e.Index];
-            e.Graphics.DrawString(aspect, e.Font, new SolidBrush(e.ForeColor), new Point(e.Bounds.X, e.Bounds.Y + 1));
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(aspect, e.Font, brush, new Point(e.Bounds.X, e.Bounds.Y + 1));
         }
 
         void _comboBoxFOVSource_DrawItem(object sender, DrawItemEventArgs e)
@@ -478,7 +482,8 @@ namespace WidescreenFixer
             e.DrawBackground();
             e.DrawFocusRectangle();
             string aspect = (string)_comboBoxFOVSource.Items[e.Index];
-            e.Graphics.DrawString(aspect, e.Font, new SolidBrush(e.ForeColor), new Point(e.Bounds.X, e.Bounds.Y + 1));
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(aspect, e.Font, brush, new Point(e.Bounds.X, e.Bounds.Y + 1));
         }
 
         void _comboBoxFOVDestination_DrawItem(object sender, DrawItemEventArgs e)
@@ -486,7 +491,8 @@ namespace WidescreenFixer
             e.DrawBackground();
             e.DrawFocusRectangle();
             string aspect = (string)_comboBoxFOVDestination.Items[e.Index];
-            e.Graphics.DrawString(aspect, e.Font, new SolidBrush(e.ForeColor), new Point(e.Bounds.X, e.Bounds.Y + 1));
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(aspect, e.Font, brush, new Point(e.Bounds.X, e.Bounds.Y + 1));
         }
 
 
@@ -635,6 +641,7 @@ namespace WidescreenFixer
         {
             _timerFixer.Interval = _fusionTrackBarUpdateRate.Value;
             _labelUpdateRateValue.Text = string.Format("{0}", _fusionTrackBarUpdateRate.Value);
+            Settings.Default.UpdateRate = _fusionTrackBarUpdateRate.Value;
         }
 
         void _buttonCalculateFOV_Click(object sender, EventArgs e)
