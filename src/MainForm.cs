@@ -24,7 +24,7 @@ namespace WidescreenFixer
     {
         #region Variables
 
-        FixerHost _P;
+        FixerHost _fixer;
         bool _doIt;
         int _lastHotkeyState = 0;
         /// <summary>
@@ -78,9 +78,9 @@ namespace WidescreenFixer
 
             // Update GameSelection
             UpdateGameSelection();
-            // _P is taken from the first bound item. It is null when no fixers are listed, and the
+            // _fixer is taken from the first bound item. It is null when no fixers are listed, and the
             // Load code checks for that.
-            _P = _comboBoxGameSelection.SelectedItem as FixerHost;
+            _fixer = _comboBoxGameSelection.SelectedItem as FixerHost;
 
             // Events
             _comboBoxGameSelection.DrawItem += (_comboBoxGameSelection_DrawItem);
@@ -160,7 +160,7 @@ namespace WidescreenFixer
             // handler writes.
             _textBoxHotkey.Text = Enum.GetName(typeof (Keys), Settings.Default.KeyValue);
 
-            if (_P != null)
+            if (_fixer != null)
             {
                 // The saved index may be past the end when the "newest version only" filter
                 // shortens the list; in that case the selection is cleared.
@@ -273,55 +273,55 @@ namespace WidescreenFixer
                 // toggle even if several hotkey ticks set it.
                 _doIt = false;
                 // Fixer Is Not Null
-                if (_P != null)
+                if (_fixer != null)
                 {
-                    if (_P.Enabled)
+                    if (_fixer.Enabled)
                     {
                         // Game Is Running
-                        if (_P.GameRunning == true)
+                        if (_fixer.GameRunning == true)
                         {
                             // Toggling acts only while the game runs. A press with the game closed
                             // is dropped, not queued.
                             _labelFixEnabledValue.Text = "No";
-                            _P.Disable();
+                            _fixer.Disable();
                         }
                     }
                     else
                     {
                         // Game Is Running
-                        if (_P.GameRunning)
+                        if (_fixer.GameRunning)
                         {
                             _labelFixEnabledValue.Text = "Yes";
                             // The aspect selection must be pushed to the fixer before Enable, so
                             // the fix is applied with the current format.
-                            _P.AspectRatioSelection = _comboBoxAspectRatioSelection.SelectedIndex;
-                            _P.Enable();
+                            _fixer.AspectRatioSelection = _comboBoxAspectRatioSelection.SelectedIndex;
+                            _fixer.Enable();
                         }
                     }
                 }
             }
 
             // Fixer Is Not Null
-            if (_P != null)
+            if (_fixer != null)
             {
                 // Fix Is On
-                if (_P.GameRunning && _P.Enabled)
+                if (_fixer.GameRunning && _fixer.Enabled)
                 {
                     // Spam In Case Game Was Not Running Yet
-                    _P.AspectRatioSelection = _comboBoxAspectRatioSelection.SelectedIndex;
+                    _fixer.AspectRatioSelection = _comboBoxAspectRatioSelection.SelectedIndex;
                     // Enable is repeated on every tick while the fix is on. This reapplies it
                     // after the game finishes starting or overwrites the patched values.
-                    _P.Enable();
+                    _fixer.Enable();
                 }
 
                 // Game Is Running
-                if (_P.GameRunning)
+                if (_fixer.GameRunning)
                 {
-                    _labelGameRunningValue.Text = string.Format("Yes ({0})", _P.GameSupported);
+                    _labelGameRunningValue.Text = string.Format("Yes ({0})", _fixer.GameSupported);
                     
                     // Update Value
-                    _P.UpdateValue();
-                    _labelValueValue.Text = _P.Value;
+                    _fixer.UpdateValue();
+                    _labelValueValue.Text = _fixer.Value;
                 }
                 // Game Is Not Running
                 else
@@ -329,8 +329,8 @@ namespace WidescreenFixer
                     // While the game is not running, the fixer is disabled and reset on every
                     // tick. A fix that was on does not come back by itself when the game restarts;
                     // the hotkey must be pressed again.
-                    _P.Disable();
-                    _P.Reset();
+                    _fixer.Disable();
+                    _fixer.Reset();
                     _labelGameRunningValue.Text = "No";
                     _labelFixEnabledValue.Text = "No";
                     _labelValueValue.Text = string.Empty;
@@ -414,8 +414,8 @@ namespace WidescreenFixer
         void _comboBoxGameSelection_SelectedIndexChanged (object sender, EventArgs e)
         {
             // Disable
-            _P.Disable();
-            _P.Reset();
+            _fixer.Disable();
+            _fixer.Reset();
 
             // Labels
             _labelGameRunningValue.Text = "No";
@@ -424,13 +424,13 @@ namespace WidescreenFixer
 
             // Set Fixer
             if (_comboBoxGameSelection.SelectedItem != null)
-               _P = _comboBoxGameSelection.SelectedItem as FixerHost;
+               _fixer = _comboBoxGameSelection.SelectedItem as FixerHost;
 
             // Label
-            _labelValue.Text = _P.ValueTitle + ":";
+            _labelValue.Text = _fixer.ValueTitle + ":";
             
             // Update Rate
-            if (_P.TimerNeeded)
+            if (_fixer.TimerNeeded)
             {
                 // The trackbar accepts 1 to 1000 ms, the same range as the saved value.
                 _labelUpdateRateValue.Text = string.Format("{0}", Settings.Default.UpdateRate);
@@ -498,7 +498,7 @@ namespace WidescreenFixer
 
         void _comboBoxAspectRatioSelection_SelectedIndexChanged (object sender, EventArgs e)
         {
-            if (_P != null)
+            if (_fixer != null)
             {
                 // Custom Aspect Ratio Selected
                 if (_comboBoxAspectRatioSelection.SelectedIndex == 19)
@@ -529,12 +529,12 @@ namespace WidescreenFixer
                 }
 
                 // Fix On
-                if (_P.Enabled)
+                if (_fixer.Enabled)
                 {
                     // Changing the format while the fix is on reapplies it at once instead of
                     // waiting for a toggle.
-                    _P.AspectRatioSelection = _comboBoxAspectRatioSelection.SelectedIndex;
-                    _P.Enable();
+                    _fixer.AspectRatioSelection = _comboBoxAspectRatioSelection.SelectedIndex;
+                    _fixer.Enable();
                 }
             }
         }
