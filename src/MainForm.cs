@@ -83,19 +83,19 @@ namespace WidescreenFixer
             _fixer = _comboBoxGameSelection.SelectedItem as FixerHost;
 
             // Events
-            _comboBoxGameSelection.DrawItem += (_comboBoxGameSelection_DrawItem);
-            _comboBoxAspectRatioSelection.DrawItem += (_comboBoxAspectRatioSelection_DrawItem);
-            _comboBoxFOVSource.DrawItem += (_comboBoxFOVSource_DrawItem);
-            _comboBoxFOVDestination.DrawItem += (_comboBoxFOVDestination_DrawItem);
-            Load += (MainForm_Load);
-            FormClosed += (MainForm_FormClosed);
-            Resize += (MainForm_Resize);
-            _notifyIcon.DoubleClick += (_notifyIcon_DoubleClick);
-            _timerFixer.Tick += (_timerFixer_Tick);
-            _comboBoxGameSelection.SelectedIndexChanged += (_comboBoxGameSelection_SelectedIndexChanged);
-            _comboBoxAspectRatioSelection.SelectedIndexChanged += (_comboBoxAspectRatioSelection_SelectedIndexChanged);
-            _checkBoxNewVersionOnly.CheckedChanged += (_checkBoxNewVersionOnly_CheckedChanged);
-            _textBoxHotkey.KeyDown += (_textBoxHotkey_KeyDown);
+            _comboBoxGameSelection.DrawItem += _comboBoxGameSelection_DrawItem;
+            _comboBoxAspectRatioSelection.DrawItem += _comboBoxAspectRatioSelection_DrawItem;
+            _comboBoxFOVSource.DrawItem += _comboBoxFOVSource_DrawItem;
+            _comboBoxFOVDestination.DrawItem += _comboBoxFOVDestination_DrawItem;
+            Load += MainForm_Load;
+            FormClosed += MainForm_FormClosed;
+            Resize += MainForm_Resize;
+            _notifyIcon.DoubleClick += _notifyIcon_DoubleClick;
+            _timerFixer.Tick += _timerFixer_Tick;
+            _comboBoxGameSelection.SelectedIndexChanged += _comboBoxGameSelection_SelectedIndexChanged;
+            _comboBoxAspectRatioSelection.SelectedIndexChanged += _comboBoxAspectRatioSelection_SelectedIndexChanged;
+            _checkBoxNewVersionOnly.CheckedChanged += _checkBoxNewVersionOnly_CheckedChanged;
+            _textBoxHotkey.KeyDown += _textBoxHotkey_KeyDown;
         }
 
         #endregion
@@ -278,7 +278,7 @@ namespace WidescreenFixer
                     if (_fixer.Enabled)
                     {
                         // Game Is Running
-                        if (_fixer.GameRunning == true)
+                        if (_fixer.GameRunning)
                         {
                             // Toggling acts only while the game runs. A press with the game closed
                             // is dropped, not queued.
@@ -569,7 +569,7 @@ namespace WidescreenFixer
         void _textBoxHotkey_KeyDown(object sender, KeyEventArgs e)
         {
             // Supress Key
-            e.SuppressKeyPress = e.KeyCode == e.KeyCode;
+            e.SuppressKeyPress = true;
 
             // Key Value
             _keyValue = e.KeyValue;
