@@ -193,8 +193,7 @@ namespace WidescreenFixer
             {
                 // The update check runs on its own thread so the network work does not block the
                 // form while it loads.
-                Thread thread = new Thread(UpdateThread);
-               thread.Start();
+                new Thread(UpdateThread).Start();
             }
         }
 
@@ -459,9 +458,8 @@ namespace WidescreenFixer
             if (e.Index >= 0)
             {
                 var fixer = (FixerHost) _comboBoxGameSelection.Items[e.Index];
-                Bitmap bitmap = fixer.Icon;
                 // The icon is drawn at 15x15 and the text starts 16 px to the right, just past it.
-                e.Graphics.DrawImage(bitmap, e.Bounds.X, e.Bounds.Y, 15, 15);
+                e.Graphics.DrawImage(fixer.Icon, e.Bounds.X, e.Bounds.Y, 15, 15);
                 using (SolidBrush brush = new SolidBrush(e.ForeColor))
                     e.Graphics.DrawString(fixer.FixName, e.Font, brush, new Point(e.Bounds.X + 16, e.Bounds.Y + 1));
             }
@@ -507,10 +505,8 @@ namespace WidescreenFixer
                     _textBoxYResolution.Enabled = true;
                     try
                     {
-                        float customX = Convert.ToSingle(_textBoxXResolution.Text);
-                        float customY = Convert.ToSingle(_textBoxYResolution.Text);
-                        WSFFunctions.AspectRatioCustomX = customX;
-                        WSFFunctions.AspectRatioCustomY = customY;
+                        WSFFunctions.AspectRatioCustomX = Convert.ToSingle(_textBoxXResolution.Text);
+                        WSFFunctions.AspectRatioCustomY = Convert.ToSingle(_textBoxYResolution.Text);
                     }
                     catch
                     {
@@ -686,8 +682,7 @@ namespace WidescreenFixer
         {
             try
             {
-                float customX = Convert.ToSingle(_textBoxXResolution.Text);
-                WSFFunctions.AspectRatioCustomX = customX;
+                WSFFunctions.AspectRatioCustomX = Convert.ToSingle(_textBoxXResolution.Text);
             }
             catch
             {
@@ -701,8 +696,7 @@ namespace WidescreenFixer
         {
             try
             {
-                float customY = Convert.ToSingle(_textBoxYResolution.Text);
-                WSFFunctions.AspectRatioCustomY = customY;
+                WSFFunctions.AspectRatioCustomY = Convert.ToSingle(_textBoxYResolution.Text);
             }
             catch
             {
